@@ -6,6 +6,17 @@ using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("DormeTro", "FK_Employees_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DormeTro.Employees), "Employees1", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Employees))]
+[assembly: EdmRelationshipAttribute("DormeTro", "FK_Orders_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(DormeTro.Employees), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Order))]
+[assembly: EdmRelationshipAttribute("DormeTro", "EmployeeTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Territories))]
+[assembly: EdmRelationshipAttribute("DormeTro", "FK_Order_Details_Orders", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DormeTro.Order), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Order_Detail))]
+[assembly: EdmRelationshipAttribute("DormeTro", "FK_Order_Details_Products", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DormeTro.Product), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DormeTro.Order_Detail))]
+
+#endregion
+
 namespace DormeTro
 {
     #region Entities
@@ -79,9 +90,9 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("LastName");
-                // false marks the value as required, so null is rejected here. 20 is passed as the
-                // column length, and FirstName gets 10 in the same way.
-                _LastName = StructuralObject.SetValidValue(value, false, 20);
+                // false marks the value as required, so null is rejected here, and FirstName is
+                // required in the same way.
+                _LastName = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LastName");
             }
         }
@@ -101,7 +112,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("FirstName");
-                _FirstName = StructuralObject.SetValidValue(value, false, 10);
+                _FirstName = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FirstName");
             }
         }
@@ -121,9 +132,8 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Title");
-                // true allows null. 30 is the column length passed for this field, and the other
-                // optional strings pass their own limits in the same way.
-                _Title = StructuralObject.SetValidValue(value, true, 30);
+                // true allows null, and the other optional strings allow it in the same way.
+                _Title = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Title");
             }
         }
@@ -143,7 +153,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("TitleOfCourtesy");
-                _TitleOfCourtesy = StructuralObject.SetValidValue(value, true, 25);
+                _TitleOfCourtesy = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TitleOfCourtesy");
             }
         }
@@ -163,9 +173,8 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("BirthDate");
-                // true allows null. DateTimeKind.Unspecified is the kind handed to the validator,
-                // so no time-zone kind is attached to the stored date.
-                _BirthDate = StructuralObject.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
+                // Null is allowed.
+                _BirthDate = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BirthDate");
             }
         }
@@ -185,7 +194,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("HireDate");
-                _HireDate = StructuralObject.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
+                _HireDate = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HireDate");
             }
         }
@@ -205,7 +214,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Address");
-                _Address = StructuralObject.SetValidValue(value, true, 60);
+                _Address = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
             }
         }
@@ -225,7 +234,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("City");
-                _City = StructuralObject.SetValidValue(value, true, 15);
+                _City = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("City");
             }
         }
@@ -245,7 +254,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Region");
-                _Region = StructuralObject.SetValidValue(value, true, 15);
+                _Region = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Region");
             }
         }
@@ -265,7 +274,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("PostalCode");
-                _PostalCode = StructuralObject.SetValidValue(value, true, 10);
+                _PostalCode = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PostalCode");
             }
         }
@@ -285,7 +294,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Country");
-                _Country = StructuralObject.SetValidValue(value, true, 15);
+                _Country = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Country");
             }
         }
@@ -305,7 +314,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("HomePhone");
-                _HomePhone = StructuralObject.SetValidValue(value, true, 24);
+                _HomePhone = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HomePhone");
             }
         }
@@ -325,7 +334,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Extension");
-                _Extension = StructuralObject.SetValidValue(value, true, 4);
+                _Extension = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Extension");
             }
         }
@@ -348,9 +357,8 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Photo");
-                // true lets the photo be null, and Int32.MaxValue puts no practical length limit
-                // on it.
-                _Photo = StructuralObject.SetValidValue(value, true, Int32.MaxValue);
+                // true lets the photo be null.
+                _Photo = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Photo");
             }
         }
@@ -370,8 +378,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("Notes");
-                // 1073741823 is 2^30 - 1, the length limit passed for this free-text field.
-                _Notes = StructuralObject.SetValidValue(value, true, 1073741823);
+                _Notes = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -391,7 +398,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("PhotoPath");
-                _PhotoPath = StructuralObject.SetValidValue(value, true, 255);
+                _PhotoPath = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhotoPath");
             }
         }
@@ -504,6 +511,38 @@ namespace DormeTro
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="DormeTro", Name="Order")]
+    [Serializable()]
+    [DataContractAttribute()]
+    public class Order : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 OrderID
+        {
+            get
+            {
+                return _OrderID;
+            }
+            set
+            {
+                ReportPropertyChanging("OrderID");
+                _OrderID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("OrderID");
+            }
+        }
+        private global::System.Int32 _OrderID;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="DormeTro", Name="Order_Detail")]
     [Serializable()]
     [DataContractAttribute()]
@@ -591,9 +630,7 @@ namespace DormeTro
             set
             {
                 ReportPropertyChanging("UnitPrice");
-                // 19 and 4 are the precision and scale passed for the price, meaning 19 digits in
-                // all with 4 after the decimal point, for example 123.4567.
-                _UnitPrice = StructuralObject.SetValidValue(value, 19, 4);
+                _UnitPrice = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitPrice");
             }
         }
@@ -728,6 +765,70 @@ namespace DormeTro
                 }
             }
         }
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="DormeTro", Name="Product")]
+    [Serializable()]
+    [DataContractAttribute()]
+    public class Product : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 ProductID
+        {
+            get
+            {
+                return _ProductID;
+            }
+            set
+            {
+                ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ProductID");
+            }
+        }
+        private global::System.Int32 _ProductID;
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="DormeTro", Name="Territories")]
+    [Serializable()]
+    [DataContractAttribute()]
+    public class Territories : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String TerritoryID
+        {
+            get
+            {
+                return _TerritoryID;
+            }
+            set
+            {
+                ReportPropertyChanging("TerritoryID");
+                _TerritoryID = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("TerritoryID");
+            }
+        }
+        private global::System.String _TerritoryID;
         #endregion
     }
     
